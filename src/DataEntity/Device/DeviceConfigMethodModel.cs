@@ -1,0 +1,68 @@
+using System;
+using SqlSugar;
+
+namespace DataEntity.Device
+{
+    /// <summary>
+    /// 设备配置方法实体
+    /// </summary>
+    [SugarTable("t_deviceconfig_method")]
+    public class DeviceConfigMethodModel
+    {
+        /// <summary>
+        /// 编号
+        /// </summary>
+        [SugarColumn(ColumnName = "Id", IsPrimaryKey = true)]
+        public string Id { get; set; }
+        /// <summary>
+        /// 数据库编号(废弃)
+        /// </summary>
+        [SugarColumn(IsIgnore = true)]
+        public int SId { get; set; }
+        /// <summary>
+        /// 项目Id
+        /// </summary>
+        [SugarColumn(ColumnName = "ProjectId")]
+        public string ProjectId { get; set; }
+        /// <summary>
+        /// 设备Id
+        /// </summary>
+        [SugarColumn(ColumnName = "DeviceconfigId")]
+        public string DeviceconfigId { get; set; }
+        /// <summary>
+        /// 方法名称
+        /// </summary>
+        [SugarColumn(ColumnName = "Name")]
+        public string Name { get; set; }
+        /// <summary>
+        /// 软件调用方法名称
+        /// </summary>
+        [SugarColumn(ColumnName = "ParameterName")]
+        public string ParameterName { get; set; }
+        /// <summary>
+        /// 该方法的描述
+        /// </summary>
+        [SugarColumn(ColumnName = "Remark")]
+        public string Remark { get; set; }
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        [SugarColumn(ColumnName = "CreatName")]
+        public string CreatName { get; set; }
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        [SugarColumn(ColumnName = "CreateTime")]
+        public DateTime? CreateTime { get; set; }
+        /// <summary>
+        /// 修改人
+        /// </summary>
+        [SugarColumn(ColumnName = "ModifyName")]
+        public string ModifyName { get; set; }
+        /// <summary>
+        /// 修改时间
+        /// </summary>
+        [SugarColumn(ColumnName = "ModifyTime")]
+        public DateTime? ModifyTime { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace HxModel.Sockets.HxHotel
+{
+    public class CheckSafeResponseData
+    {
+        public const string SAFE = "SAFE";
+        public const string UNSAFE = "SAFE";
+
+        /// <summary>
+        /// Reply text from the storage unit's safety check.
+        /// </summary>
+        public string result { get; set; }
+    }
+}
