@@ -1,5 +1,4 @@
 using DataEntity;
-using LandaRa.XTool;
 using Newtonsoft.Json;
 
 namespace LandaRa.XDAL
