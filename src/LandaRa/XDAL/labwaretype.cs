@@ -88,7 +88,7 @@ namespace LandaRa.XDAL
         /// <summary>
         /// 微孔板类型是否作废：0：使用 1：作废
         /// </summary>
-        [SugarColumn(ColumnName = "is_default_type")]
+        [SugarColumn(ColumnName = "labware_type_status")]
         public int labware_type_status {
             get => _labware_type_status;
             set
