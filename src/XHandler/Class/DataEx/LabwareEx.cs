@@ -67,6 +67,7 @@ namespace XHandler.Class.DataEx
             gripper_y_offset = labware.gripper_y_offset;
             gripper_z_offset = labware.gripper_z_offset;
             gripper_squeeze = labware.gripper_squeeze;
+            gripper_power = labware.gripper_power;
             gripper_spread = labware.gripper_spread;
             gripper_speed = labware.gripper_speed;
             gripper_rotational = labware.gripper_rotational;
@@ -97,7 +98,9 @@ namespace XHandler.Class.DataEx
             tip_cone_height = labware.tip_cone_height;
             tip_cone_radius_max = labware.tip_cone_radius_max;
             tip_cone_radius_min = labware.tip_cone_radius_min;
+            press_tip_power = labware.press_tip_power;
             press_tip_depth = labware.press_tip_depth;
+            press_tipinto_depth = labware.press_tipinto_depth;
             quit_tip = labware.quit_tip;
             is_filter = labware.is_filter;
             is_lls = labware.is_lls;
@@ -123,6 +126,8 @@ namespace XHandler.Class.DataEx
             labware_round_lid_outdiameter = labware.labware_round_lid_outdiameter;
             labware_round_lid_height = labware.labware_round_lid_height;
             labware_round_totalheight = labware.labware_round_totalheight;
+            labware_round_top_indiameter = labware.labware_round_top_indiameter;
+            labware_round_top_outdiameter = labware.labware_round_top_outdiameter;
 
             // validWells exists only on LabwareEx. It is carried over only when the source is
             // itself a LabwareEx; a plain Labware source leaves it null.
@@ -187,6 +192,7 @@ namespace XHandler.Class.DataEx
             gripper_y_offset = labware.gripper_y_offset;
             gripper_z_offset = labware.gripper_z_offset;
             gripper_squeeze = labware.gripper_squeeze;
+            gripper_power = labware.gripper_power;
             gripper_spread = labware.gripper_spread;
             gripper_speed = labware.gripper_speed;
             gripper_rotational = labware.gripper_rotational;
@@ -217,7 +223,9 @@ namespace XHandler.Class.DataEx
             tip_cone_height = labware.tip_cone_height;
             tip_cone_radius_max = labware.tip_cone_radius_max;
             tip_cone_radius_min = labware.tip_cone_radius_min;
+            press_tip_power = labware.press_tip_power;
             press_tip_depth = labware.press_tip_depth;
+            press_tipinto_depth = labware.press_tipinto_depth;
             quit_tip = labware.quit_tip;
             is_filter = labware.is_filter;
             is_lls = labware.is_lls;
@@ -247,6 +255,8 @@ namespace XHandler.Class.DataEx
             labware_round_lid_outdiameter = labware.labware_round_lid_outdiameter;
             labware_round_lid_height = labware.labware_round_lid_height;
             labware_round_totalheight = labware.labware_round_totalheight;
+            labware_round_top_indiameter = labware.labware_round_top_indiameter;
+            labware_round_top_outdiameter = labware.labware_round_top_outdiameter;
         }
         public string label { get; set; }
         public string position { get; set; }
