@@ -1058,10 +1058,83 @@ namespace LandaRa.XDAL
         #region
 
         /// <summary>
-        /// Copy takes another Liquid as its argument and currently leaves this instance unchanged.
+        /// Copies every property of liquid into this instance through its setter, the key, the
+        /// type, range and arm included, so each value that differs raises one notification and
+        /// equal ones raise none.
         /// </summary>
         public void Copy(Liquid liquid)
         {
+            this.liquid_type_id = liquid.liquid_type_id;
+            this.liquid_type_name = liquid.liquid_type_name;
+            this.liquid_type_name_en = liquid.liquid_type_name_en;
+            this.liquid_range_id = liquid.liquid_range_id;
+            this.liquid_range_name = liquid.liquid_range_name;
+            this.liquid_range_name_en = liquid.liquid_range_name_en;
+            this.device_arm_id = liquid.device_arm_id;
+            this.liquid_id = liquid.liquid_id;
+            this.liquid_name = liquid.liquid_name;
+            this.liquid_category = liquid.liquid_category;
+            this.content = liquid.content;
+            this.liquid_volume_type = liquid.liquid_volume_type;
+            this.aspirate_speed = liquid.aspirate_speed;
+            this.aspirate_acceleration = liquid.aspirate_acceleration;
+            this.aspirate_deceleration = liquid.aspirate_deceleration;
+            this.aspirate_delay = liquid.aspirate_delay;
+            this.before_aspirate_volume = liquid.before_aspirate_volume;
+            this.before_aspirate_delay = liquid.before_aspirate_delay;
+            this.after_aspirate_volume = liquid.after_aspirate_volume;
+            this.after_aspirate_delay = liquid.after_aspirate_delay;
+            this.aspirate_enter_speed = liquid.aspirate_enter_speed;
+            this.aspirate_out_speed = liquid.aspirate_out_speed;
+            this.before_a_liquid_volume = liquid.before_a_liquid_volume;
+            this.after_a_liquid_volume = liquid.after_a_liquid_volume;
+            this.aspirate_well_bottom_length = liquid.aspirate_well_bottom_length;
+            this.aspirate_position_type = liquid.aspirate_position_type;
+            this.aspirate_well_x = liquid.aspirate_well_x;
+            this.aspirate_well_y = liquid.aspirate_well_y;
+            this.is_probe = liquid.is_probe;
+            this.sensibility = liquid.sensibility;
+            this.blocking_sensibility = liquid.blocking_sensibility;
+            this.well_top_length = liquid.well_top_length;
+            this.liquid_down_length = liquid.liquid_down_length;
+            this.probeinfo = liquid.probeinfo;
+            this.aspirate_is_knock_wall = liquid.aspirate_is_knock_wall;
+            this.knock_direction = liquid.knock_direction;
+            this.knock_speed = liquid.knock_speed;
+            this.knock_wall_delay = liquid.knock_wall_delay;
+            this.knock_well_height = liquid.knock_well_height;
+            this.knock_wall_length = liquid.knock_wall_length;
+            this.knock_wall_x = liquid.knock_wall_x;
+            this.knock_wall_y = liquid.knock_wall_y;
+            this.knock_wall_position_type = liquid.knock_wall_position_type;
+            this.dispense_speed = liquid.dispense_speed;
+            this.dispense_acceleration = liquid.dispense_acceleration;
+            this.dispense_deceleration = liquid.dispense_deceleration;
+            this.dispense_delay = liquid.dispense_delay;
+            this.before_dispense_volume = liquid.before_dispense_volume;
+            this.before_dispense_delay = liquid.before_dispense_delay;
+            this.after_dispense_volume = liquid.after_dispense_volume;
+            this.after_dispense_delay = liquid.after_dispense_delay;
+            this.dispense_enter_speed = liquid.dispense_enter_speed;
+            this.dispense_out_speed = liquid.dispense_out_speed;
+            this.dispense_well_bottom_length = liquid.dispense_well_bottom_length;
+            this.dispense_position_type = liquid.dispense_position_type;
+            this.dispense_well_x = liquid.dispense_well_x;
+            this.dispense_well_y = liquid.dispense_well_y;
+            this.dispense_sensibility = liquid.dispense_sensibility;
+            this.dispense_blocking_sensibility = liquid.dispense_blocking_sensibility;
+            this.dispense_is_knock_wall = liquid.dispense_is_knock_wall;
+            this.dispense_knock_direction = liquid.dispense_knock_direction;
+            this.dispense_knock_speed = liquid.dispense_knock_speed;
+            this.dispense_knock_wall_delay = liquid.dispense_knock_wall_delay;
+            this.dispense_knock_well_height = liquid.dispense_knock_well_height;
+            this.dispense_knock_wall_length = liquid.dispense_knock_wall_length;
+            this.dispense_knock_wall_x = liquid.dispense_knock_wall_x;
+            this.dispense_knock_wall_y = liquid.dispense_knock_wall_y;
+            this.dispense_knock_position_type = liquid.dispense_knock_position_type;
+            this.liquid_status = liquid.liquid_status;
+            this.timestamp = liquid.timestamp;
+            this.is_default_type = liquid.is_default_type;
         }
 
         #endregion
