@@ -15,10 +15,11 @@ namespace HxData.Tests
             .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && Sample(p.PropertyType, 0) != null);
 
         /// <summary>
-        /// A value of the given type that differs for each n.
+        /// A value of the given type, not its default, that differs for each n where the type allows.
         /// </summary>
         public static object Sample(Type type, int n)
         {
+            if (type == typeof(bool)) return true;
             if (type == typeof(string)) return "s" + n;
             if (type == typeof(int)) return n;
             if (type == typeof(double)) return n + 0.5;

@@ -3,11 +3,10 @@ using System.ComponentModel;
 namespace LandaRa.XDAL
 {
     /// <summary>
-    /// Declares a PropertyChanged event but does not implement INotifyPropertyChanged, so bindings
-    /// that look for that interface will not subscribe; setters raise the event even when the value
-    /// is unchanged.
+    /// Notifies bindings through INotifyPropertyChanged; setters raise the event even when the
+    /// value is unchanged.
     /// </summary>
-    public class LabwareRoundDiameter
+    public class LabwareRoundDiameter : INotifyPropertyChanged
     {
         private int _roundiameter_id;
         private string _roundiameter_name;

@@ -3,10 +3,10 @@ using System.ComponentModel;
 namespace LandaRa.XDAL
 {
     /// <summary>
-    /// Same shape as LabwareRoundDiameter: has a PropertyChanged event without implementing
-    /// INotifyPropertyChanged, and every set raises it, even for an equal value.
+    /// Same shape as LabwareRoundDiameter: implements INotifyPropertyChanged, and every set
+    /// raises it, even for an equal value.
     /// </summary>
-    public class LabwareRoundHeight
+    public class LabwareRoundHeight : INotifyPropertyChanged
     {
         private int _roundheight_id;
         private string _roundheight_name;

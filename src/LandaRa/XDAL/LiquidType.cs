@@ -11,19 +11,13 @@ namespace LandaRa.XDAL
     [SugarTable("liquidtype")]
     public class LiquidType:TreeViewItemBase
     {
-        /// <summary>
-        /// Declared on this class itself like LiquidRange, so handlers attached through the
-        /// TreeViewItemBase type do not see these notifications.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
-
         private string _liquid_type_id;
         /// <summary>
         /// 液体类型Id
         /// </summary>
         [SugarColumn(ColumnName = "liquid_type_id",IsPrimaryKey =true)]
         [Description("液体类型Id")]
-        public string liquid_type_id{ get => _liquid_type_id; set { _liquid_type_id = value;PropertyChanged?.Invoke(this,new PropertyChangedEventArgs("liquid_type_id")); } }
+        public string liquid_type_id{ get => _liquid_type_id; set { _liquid_type_id = value;NotifyPropertyChanged("liquid_type_id"); } }
 
         private string _liquid_type_name;
         /// <summary>
@@ -31,7 +25,7 @@ namespace LandaRa.XDAL
         /// </summary>     
         [SugarColumn(ColumnName = "liquid_type_name")]
         [Description("液体类型名称")]
-        public string liquid_type_name { get => _liquid_type_name; set { _liquid_type_name = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("liquid_type_name")); } }
+        public string liquid_type_name { get => _liquid_type_name; set { _liquid_type_name = value; NotifyPropertyChanged("liquid_type_name"); } }
 
         private string _liquid_type_name_en;
 
@@ -40,7 +34,7 @@ namespace LandaRa.XDAL
         /// </summary>     
         [SugarColumn(ColumnName = "liquid_type_name_en")]
         [Description("液体类型英文名称")]
-        public string liquid_type_name_en { get => _liquid_type_name_en; set { _liquid_type_name_en = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("liquid_type_name_en")); } }
+        public string liquid_type_name_en { get => _liquid_type_name_en; set { _liquid_type_name_en = value; NotifyPropertyChanged("liquid_type_name_en"); } }
 
         /// <summary>
         /// An int flag rather than bool, matching the database column.
@@ -52,7 +46,7 @@ namespace LandaRa.XDAL
         /// </summary>     
         [SugarColumn(ColumnName = "is_default_type")]
         [Description("是否是默认类型")]
-        public int is_default_type { get => _is_default_type; set { _is_default_type = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("is_default_type")); } }
+        public int is_default_type { get => _is_default_type; set { _is_default_type = value; NotifyPropertyChanged("is_default_type"); } }
 
         /// <summary>
         /// Declared as an auto-property with an underscore name; the public property below wraps it
@@ -65,7 +59,7 @@ namespace LandaRa.XDAL
         /// </summary>
         [SugarColumn(ColumnName = "liquid_type_status")]
         [Description("数据状态")]
-        public int liquid_type_status { get => _liquid_type_status; set { _liquid_type_status = value;PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("liquid_type_status")); } }
+        public int liquid_type_status { get => _liquid_type_status; set { _liquid_type_status = value;NotifyPropertyChanged("liquid_type_status"); } }
 
         private DateTime _timestamp;
         /// <summary>
@@ -73,7 +67,7 @@ namespace LandaRa.XDAL
         /// </summary>
         [SugarColumn(ColumnName = "timestamp")]
         [Description("更新时间")]
-        public DateTime timestamp { get => _timestamp; set { _timestamp = value;PropertyChanged?.Invoke(this,new PropertyChangedEventArgs("timestamp")); } }
+        public DateTime timestamp { get => _timestamp; set { _timestamp = value;NotifyPropertyChanged("timestamp"); } }
 
         /// <summary>
         /// 区域表LiquidRange

@@ -6,11 +6,11 @@ namespace LandaRa.XDAL
     /// 方法程序分组
     /// </summary>
     [SqlSugar.SugarTable("methodgroup")]
-    public class MethodGroup
+    public class MethodGroup : System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>
-        /// This class does not derive from IEntity. It declares its own PropertyChanged event and
-        /// raises it directly, and the raise is skipped when there are no subscribers.
+        /// This class does not derive from IEntity. It implements INotifyPropertyChanged itself and
+        /// raises the event directly, and the raise is skipped when there are no subscribers.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 

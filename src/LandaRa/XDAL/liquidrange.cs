@@ -9,16 +9,10 @@ namespace LandaRa.XDAL
     [SugarTable("liquidrange")]
     public class LiquidRange:TreeViewItemBase
     {
-        /// <summary>
-        /// This event is declared on this class itself, so only handlers attached through a
-        /// LiquidRange reference receive these notifications.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
-
         private string _liquid_range_id;
 
         [SugarColumn(ColumnName = "liquid_range_id", IsPrimaryKey = true)]
-        public string liquid_range_id { get => _liquid_range_id; set { _liquid_range_id = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("liquid_range_id")); } }
+        public string liquid_range_id { get => _liquid_range_id; set { _liquid_range_id = value; NotifyPropertyChanged("liquid_range_id"); } }
 
         private string _liquid_range_name;
 
@@ -27,11 +21,11 @@ namespace LandaRa.XDAL
         /// so updates and deletes match on all three values.
         /// </summary>
         [SugarColumn(ColumnName = "liquid_range_name", IsPrimaryKey = true)]
-        public string liquid_range_name { get => _liquid_range_name; set { _liquid_range_name = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("liquid_range_name")); } }
+        public string liquid_range_name { get => _liquid_range_name; set { _liquid_range_name = value; NotifyPropertyChanged("liquid_range_name"); } }
 
         private string _liquid_range_name_en;
 
         [SugarColumn(ColumnName = "liquid_range_name_en", IsPrimaryKey = true)]
-        public string liquid_range_name_en { get => _liquid_range_name_en; set { _liquid_range_name_en = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("liquid_range_name_en")); } }
+        public string liquid_range_name_en { get => _liquid_range_name_en; set { _liquid_range_name_en = value; NotifyPropertyChanged("liquid_range_name_en"); } }
     }
 }
