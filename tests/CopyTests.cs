@@ -62,9 +62,10 @@ namespace HxData.Tests
 
             target.Copy(source);
 
+            var expected = Values(source);
             Assert.Equal(71, before.Count);
-            Assert.Equal(Values(source), Values(target));
-            var changed = before.Keys.Where(k => !Equals(before[k], Values(source)[k])).OrderBy(k => k);
+            Assert.Equal(expected, Values(target));
+            var changed = before.Keys.Where(k => !Equals(before[k], expected[k])).OrderBy(k => k);
             Assert.Equal(changed, heard.OrderBy(k => k));
             Assert.DoesNotContain("liquid_name", heard);
             Assert.Contains("liquid_type_id", heard);
