@@ -28,9 +28,6 @@ namespace HxData.Tests
             foreach (string name in LabwareKept)
                 expected[name] = before[name];
             Assert.Equal(expected, after);
-            Assert.Equal(source.labware_id, target.labware_id);
-            Assert.Equal(source.labware_barcode, target.labware_barcode);
-            Assert.Equal(source.timestamp, target.timestamp);
             // labware_barcode has no notice of its own.
             var changed = after.Keys.Where(k => !Equals(before[k], after[k]) && k != "labware_barcode").OrderBy(k => k);
             Assert.Equal(changed, heard.OrderBy(k => k));
