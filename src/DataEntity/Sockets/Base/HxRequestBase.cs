@@ -66,8 +66,7 @@ namespace DataEntity.Sockets.Base
             this.estimate_time = 3;
             // Local time, second precision, for example "2024-01-05 09:30:00" style text.
             timestamp = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            string workflowId = "workflow_id_" + instructionId;
-            this.workflow_id = workflowId;
+            this.workflow_id = "workflow_id_" + instructionId;
             this.experiment_id = "experiment_id_" + instructionId;
             this.timeout = 3;
         }
@@ -78,18 +77,11 @@ namespace DataEntity.Sockets.Base
         /// </summary>
         public static string InstrunctionId()
         {
-            // 生成随机数
-            Random random = new Random();
-            // This random number never reaches the returned id.
-            int randomNum = random.Next(1000, 9999);
-
             // 生成一个GUID
             string uuid = Guid.NewGuid().ToString();
 
             // 拼接指令ID
-            string id = DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + uuid;
-
-            return id;
+            return DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + uuid;
         }
     }
 }
