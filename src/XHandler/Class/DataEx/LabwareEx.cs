@@ -131,9 +131,8 @@ namespace XHandler.Class.DataEx
 
             // validWells exists only on LabwareEx. It is carried over only when the source is
             // itself a LabwareEx; a plain Labware source leaves it null.
-            if (labware is LabwareEx)
+            if (labware is LabwareEx labwareex)
             {
-                LabwareEx labwareex = (LabwareEx)labware;
                 this.validWells = labwareex.validWells;
             }
 
